@@ -1,7 +1,7 @@
 using UnityEngine;
 using OwnCompanyAdsCirculation;
 
-public class URLOpenGUI : MonoBehaviour
+public partial class URLOpenGUI : MonoBehaviour
 {
     [Header("名前")]
     [SerializeField]
