@@ -15,7 +15,6 @@ public partial class URLOpenGUI : MonoBehaviour
     void OpenURl()
     {
         int _prizeNum = 0;
-        _prizeNum = 0;
         string m_WWWUrl;
         SystemLanguage _language = LanguageManager.Instance.inLanguage;
         // Every language other than Japanese falls back to the English URL.
