@@ -1,6 +1,4 @@
 // Stand-in for Unity and the Google Analytics plugin: prints what it is asked.
-using System;
-
 namespace UnityEngine
 {
     public class MonoBehaviour { public GameObject gameObject = new(); }
